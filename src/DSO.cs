@@ -1,0 +1,3 @@
+public class DSO : System.Collections.Generic.Dictionary<string, object>
+{
+}
