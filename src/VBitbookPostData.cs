@@ -7,10 +7,10 @@ public partial class VBitbookPostData
 		System.Collections.Generic.List<DSO> list = new System.Collections.Generic.List<DSO>();
 		for (int i = 0; i < posts.Length; i++)
 		{
-			DSO dSO = posts[i];
+			DSO post = posts[i];
 			// The event cast runs for every post; a null key or holiday skips that filter, and
 			// otherwise the post must contain the field and its value must equal the given one.
-			if ((BBEventType)dSO["event"] == t && (key == null || (dSO.ContainsKey(key) && dSO[key].Equals(val))) && (holiday == null || (dSO.ContainsKey("holiday") && dSO["holiday"].Equals(holiday))))
+			if ((BBEventType)post["event"] == t && (key == null || (post.ContainsKey(key) && post[key].Equals(val))) && (holiday == null || (post.ContainsKey("holiday") && post["holiday"].Equals(holiday))))
 			{
 				list.Add(posts[i]);
 			}
